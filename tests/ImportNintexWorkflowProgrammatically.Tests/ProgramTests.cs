@@ -3,7 +3,7 @@ using System.IO;
 using Xunit;
 
 namespace ImportNintexWorkflowProgrammatically.Tests {
-    public class ProgramTests {
+    public class ProgramTests : StandInTest {
         static string Run(out int code, params string[] args) {
             var output = new StringWriter();
             var previous = Console.Out;
@@ -17,6 +17,23 @@ namespace ImportNintexWorkflowProgrammatically.Tests {
             string printed = Run(out int code);
             Assert.Equal(1, code);
             Assert.StartsWith("usage: ImportNintexWorkflowProgrammatically <serviceUrl>", printed);
+        }
+
+        [Fact]
+        public void ImportsAWorkflowFileOrSavesOneThatIsNotXml() {
+            string file = Path.GetTempFileName(), xml = "<Workflow><Action Name=\"Request approval\" /></Workflow>";
+            File.WriteAllText(file, xml);
+            string printed = Run(out int code, Ws.Url, file, "Shared Documents", "Approve lease");
+            Assert.Equal(0, code);
+            Assert.Contains("'Approve lease' published", printed);
+            Assert.Equal(xml, Ws.ExportWorkflow("Approve lease", "Shared Documents", "list"));
+
+            File.WriteAllText(file, "not a workflow");
+            printed = Run(out code, Ws.Url, file, "Shared Documents", "Broken");
+            File.Delete(file);
+            Assert.Equal(0, code);
+            Assert.Contains("'Broken' could not be published; saved", printed);
+            Assert.Equal("not a workflow", Ws.ExportWorkflow("Broken", "Shared Documents", "list"));
         }
     }
 }
