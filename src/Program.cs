@@ -1,6 +1,8 @@
 namespace ImportNintexWorkflowProgrammatically {
     using System;
     using System.IO;
+    using System.Net;
+    using System.Web.Services.Protocols;
     using ImportNintexWorkflowProgrammatically.NintexWorkflowService;
 
     // The start: imports (publishes) a Nintex workflow file into a SharePoint list.
@@ -19,9 +21,15 @@ namespace ImportNintexWorkflowProgrammatically {
             NintexWorkflowWS ws = new NintexWorkflowWS();
             ws.Url = args[0];
             ws.UseDefaultCredentials = true;
-            bool published = ws.PublishFromNWF(File.ReadAllBytes(args[1]), args[2], workflowName, true);
+            bool published;
+            try {
+                published = ws.PublishFromNWF(File.ReadAllBytes(args[1]), args[2], workflowName, true);
+            } catch (Exception e) when (e is SoapException || e is WebException) {
+                Console.WriteLine("error: " + e.Message);
+                return 1;
+            }
             Console.WriteLine(published ? "Workflow '{0}' published to list '{1}'." : "Workflow '{0}' could not be published; saved to list '{1}' only.", workflowName, args[2]);
-            return 0;
+            return published ? 0 : 1;
         }
     }
 }

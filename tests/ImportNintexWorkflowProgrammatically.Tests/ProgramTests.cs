@@ -20,7 +20,7 @@ namespace ImportNintexWorkflowProgrammatically.Tests {
         }
 
         [Fact]
-        public void ImportsAWorkflowFileOrSavesOneThatIsNotXml() {
+        public void ImportsAWorkflowFileOrSavesOneThatIsNotXmlAndFailsOnAServerFault() {
             string file = Path.GetTempFileName(), xml = "<Workflow><Action Name=\"Request approval\" /></Workflow>";
             File.WriteAllText(file, xml);
             string printed = Run(out int code, Ws.Url, file, "Shared Documents", "Approve lease");
@@ -30,10 +30,14 @@ namespace ImportNintexWorkflowProgrammatically.Tests {
 
             File.WriteAllText(file, "not a workflow");
             printed = Run(out code, Ws.Url, file, "Shared Documents", "Broken");
-            File.Delete(file);
-            Assert.Equal(0, code);
+            Assert.Equal(1, code);
             Assert.Contains("'Broken' could not be published; saved", printed);
             Assert.Equal("not a workflow", Ws.ExportWorkflow("Broken", "Shared Documents", "list"));
+
+            printed = Run(out code, Ws.Url, file, "No Such List");
+            File.Delete(file);
+            Assert.Equal(1, code);
+            Assert.StartsWith("error: List 'No Such List' not found.", printed);
         }
     }
 }
