@@ -5,7 +5,7 @@ namespace ImportNintexWorkflowProgrammatically {
     using System.Web.Services.Protocols;
     using ImportNintexWorkflowProgrammatically.NintexWorkflowService;
 
-    // The start: imports (publishes) a Nintex workflow file into a SharePoint list.
+    // Imports (publishes) a Nintex workflow file into a SharePoint list.
     public static class Program {
 
         public static int Main(string[] args) {

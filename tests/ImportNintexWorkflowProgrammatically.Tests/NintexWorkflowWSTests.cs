@@ -9,8 +9,8 @@ using ImportNintexWorkflowProgrammatically.NintexWorkflowService;
 using Xunit;
 
 namespace ImportNintexWorkflowProgrammatically.Tests {
-    // One test a job of the client, through NintexWorkflowWS against the stand-in, then the client's error paths.
-    public class JobTests : StandInTest {
+    // One test for each use of the client, through NintexWorkflowWS against the stand-in, then the client's error paths.
+    public class NintexWorkflowWSTests : StandInTest {
         const string Docs = "Shared Documents", Lease = "Shared Documents/Contracts/lease.docx", TaskList = "Workflow Tasks";
         const string Jane = "CONTOSO\\jane", John = "CONTOSO\\john";
         static readonly XNamespace Ns = "http://nintex.com";
